@@ -30,9 +30,8 @@ public class WeaponPickup : MonoBehaviour
         {
             PlayerCombat playerCombat = coll.GetComponent<PlayerCombat>();
 
-            if (playerCombat != null)
+            if (playerCombat != null && playerCombat.itemInRange == gameObject)
             {
-                // Clears the range slot on any exit, even if another item had since claimed it.
                 playerCombat.itemInRange = null;
             }
             playerTarget = null;
