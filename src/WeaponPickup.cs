@@ -49,8 +49,7 @@ public class WeaponPickup : MonoBehaviour
             PlayerCombat playerCombat = playerTarget.GetComponent<PlayerCombat>();
 
             // Parenting to weaponBone makes the new weapon follow the hand.
-            GameObject currentWeapon = Instantiate(weaponPrefab, playerCombat.weaponBone);
-            playerCombat.currentWeapon = currentWeapon;
+            playerCombat.currentWeapon = Instantiate(weaponPrefab, playerCombat.weaponBone);
             // Destroyed only after the weapon is handed over, so a pickup without a player in
             // range stays in the world.
             Destroy(gameObject);
